@@ -1,0 +1,40 @@
+namespace FlyPushBooks.My {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "16.10.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static MySettings defaultInstance;
+
+        static MySettings() {
+            defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
+        }
+        public MySettings() {
+        }
+
+        public static MySettings Default {
+            get {
+                MySettings o = defaultInstance;
+                return o;
+            }
+        }
+    }
+}
+
+namespace FlyPushBooks.My {
+
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    internal sealed class MySettingsProperty {
+        
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static global::FlyPushBooks.My.MySettings Settings {
+            get {
+                return global::FlyPushBooks.My.MySettings.Default;
+            }
+        }
+    }
+}
