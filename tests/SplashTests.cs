@@ -72,7 +72,7 @@ public class SplashTests
         Assert.Equal(100, rect.Width());
         Assert.Equal(50, rect.Height());
         Assert.Equal(new Size(100, 50), rect.Size());
-        rect.SyncLeft();
+        rect.Clear();
         Assert.Equal(new DwmNativeMethods.NativeRect(0, 0, 0, 0), rect);
     }
 

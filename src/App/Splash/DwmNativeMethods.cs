@@ -7,60 +7,60 @@ namespace App.Splash
     public partial class DwmNativeMethods
     {
         public static readonly bool IsVistaOrLater;
-        public static uint FlagValue1;
-        public static uint FlagValue2;
-        public static uint FlagValue4;
-        public static uint FlagValue8;
+        public static uint NoDrawCaption;
+        public static uint NoDrawIcon;
+        public static uint NoSysMenu;
+        public static uint NoMirrorHelp;
 
         /// <summary>
         /// Every import returns an HRESULT; zero means success and negative values are failures,
         /// which the runtime does not turn into exceptions here.
         /// </summary>
         [DllImport("dwmapi.dll")]
-        public static extern int DwmDefWindowProc(IntPtr p0, int p1, IntPtr p2, IntPtr p3, ref IntPtr p4);
+        public static extern int DwmDefWindowProc(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam, ref IntPtr result);
         [DllImport("dwmapi.dll")]
-        public static extern int DwmEnableComposition(int p0);
+        public static extern int DwmEnableComposition(int compositionAction);
         [DllImport("dwmapi.dll")]
-        public static extern int DwmEnableMMCSS(int p0);
+        public static extern int DwmEnableMMCSS(int enableMmcss);
         [DllImport("dwmapi.dll")]
-        public static extern int DwmExtendFrameIntoClientArea(IntPtr p0, ref NativeMargins p1);
+        public static extern int DwmExtendFrameIntoClientArea(IntPtr hWnd, ref NativeMargins margins);
         [DllImport("dwmapi.dll")]
-        public static extern int DwmGetColorizationColor(ref int p0, ref int p1);
+        public static extern int DwmGetColorizationColor(ref int colorization, ref int opaqueBlend);
         [DllImport("dwmapi.dll")]
-        public static extern int DwmGetCompositionTimingInfo(IntPtr p0, ref CompositionTimingInfo p1);
+        public static extern int DwmGetCompositionTimingInfo(IntPtr hWnd, ref CompositionTimingInfo timingInfo);
         [DllImport("dwmapi.dll")]
-        public static extern int DwmGetWindowAttribute(IntPtr p0, int p1, IntPtr p2, int p3);
+        public static extern int DwmGetWindowAttribute(IntPtr hWnd, int attribute, IntPtr attributeValue, int attributeSize);
         [DllImport("dwmapi.dll")]
-        public static extern int DwmIsCompositionEnabled(ref int p0);
+        public static extern int DwmIsCompositionEnabled(ref int enabled);
         [DllImport("dwmapi.dll")]
-        public static extern int DwmModifyPreviousDxFrameDuration(IntPtr p0, int p1, int p2);
+        public static extern int DwmModifyPreviousDxFrameDuration(IntPtr hWnd, int refreshes, int relative);
         [DllImport("dwmapi.dll")]
-        public static extern int DwmQueryThumbnailSourceSize(IntPtr p0, ref Size p1);
+        public static extern int DwmQueryThumbnailSourceSize(IntPtr thumbnail, ref Size size);
         [DllImport("dwmapi.dll")]
-        public static extern int DwmRegisterThumbnail(IntPtr p0, IntPtr p1, ref Size p2, ref IntPtr p3);
+        public static extern int DwmRegisterThumbnail(IntPtr destination, IntPtr source, ref Size minimizedSize, ref IntPtr thumbnail);
         [DllImport("dwmapi.dll")]
-        public static extern int DwmSetDxFrameDuration(IntPtr p0, int p1);
+        public static extern int DwmSetDxFrameDuration(IntPtr hWnd, int refreshes);
         [DllImport("dwmapi.dll")]
-        public static extern int DwmSetPresentParameters(IntPtr p0, ref PresentParameters p1);
+        public static extern int DwmSetPresentParameters(IntPtr hWnd, ref PresentParameters presentParameters);
         [DllImport("dwmapi.dll")]
-        public static extern int DwmSetWindowAttribute(IntPtr p0, int p1, IntPtr p2, int p3);
+        public static extern int DwmSetWindowAttribute(IntPtr hWnd, int attribute, IntPtr attributeValue, int attributeSize);
         [DllImport("dwmapi.dll")]
-        public static extern int DwmUnregisterThumbnail(IntPtr p0);
+        public static extern int DwmUnregisterThumbnail(IntPtr thumbnail);
         [DllImport("dwmapi.dll")]
-        public static extern int DwmUpdateThumbnailProperties(IntPtr p0, ref ThumbnailProperties p1);
+        public static extern int DwmUpdateThumbnailProperties(IntPtr thumbnail, ref ThumbnailProperties properties);
         [DllImport("UxTheme.dll")]
-        public static extern int SetWindowThemeAttribute(IntPtr p0, WindowThemeAttributeType p1, ref ThemeAttributeOptions p2, uint p3);
+        public static extern int SetWindowThemeAttribute(IntPtr hWnd, WindowThemeAttributeType attribute, ref ThemeAttributeOptions options, uint optionsSize);
 
         static DwmNativeMethods()
         {
-            FlagValue1 = 1;
-            FlagValue2 = 2;
-            FlagValue4 = 4;
-            FlagValue8 = 8;
+            NoDrawCaption = 1;
+            NoDrawIcon = 2;
+            NoSysMenu = 4;
+            NoMirrorHelp = 8;
             // Major version 6 and above counts as Vista or later, where dwmapi.dll exists; calling
             // the imports below on older systems fails with DllNotFoundException, so callers are
             // expected to check this first.
-            IsVistaOrLater = Convert.ToBoolean(Environment.OSVersion.Version.Major >= 6);
+            IsVistaOrLater = Environment.OSVersion.Version.Major >= 6;
         }
         public DwmNativeMethods()
         {
@@ -98,11 +98,11 @@ namespace App.Splash
                 this.Right = right;
                 this.Bottom = bottom;
             }
-            public void SyncLeft()
+            public void Clear()
             {
                 // Chained assignment zeroes Bottom, Right and Top in turn and then Left, clearing
                 // all four edges.
-                this.Left = Convert.ToInt32((int)Assign<int>(ref this.Top, Assign<int>(ref this.Right, Assign<int>(ref this.Bottom, 0))));
+                this.Left = Assign(ref this.Top, Assign(ref this.Right, Assign(ref this.Bottom, 0)));
             }
 
             public void SetFromRectangle(Rectangle rect)
