@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using App.Splash;
 using System.Windows.Forms;
 
 namespace App.Splash
@@ -73,12 +72,12 @@ namespace App.Splash
 			ProgressBar1.Style = ProgressBarStyle.Marquee;
 			ProgressBar1.TabIndex = 3;
 			// 
-			// Timer1
+			// AnimationTimer
 			// 
 			GetAnimationTimer().Enabled = true;
 			GetAnimationTimer().Interval = 1;
 			// 
-			// Timer2
+			// CountdownTimer
 			// 
 			GetCountdownTimer().Enabled = true;
 			GetCountdownTimer().Interval = 1000;
@@ -139,28 +138,28 @@ namespace App.Splash
 			}
 		}
 
-		private Timer _Timer1;
+		private Timer _AnimationTimer;
 		internal virtual Timer GetAnimationTimer()
 		{
-			return _Timer1;
+			return _AnimationTimer;
 		}
 
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		internal virtual void SetAnimationTimer(Timer o)
+		internal virtual void SetAnimationTimer(Timer value)
 		{
 			// The same handler is detached from the old timer before attaching to the new one, so
 			// replacing a timer never leaves a stale subscription.
-			EventHandler s = new EventHandler(Timer1_Tick);
-			Timer t = _Timer1;
+			EventHandler handler = new EventHandler(AnimationTimer_Tick);
+			Timer t = _AnimationTimer;
 			if (t != null)
 			{
-				t.Tick -= s;
+				t.Tick -= handler;
 			}
-			_Timer1 = o;
-			t = _Timer1;
+			_AnimationTimer = value;
+			t = _AnimationTimer;
 			if (t != null)
 			{
-				t.Tick += s;
+				t.Tick += handler;
 			}
 		}
 
@@ -178,34 +177,34 @@ namespace App.Splash
 			}
 		}
 
-		private Timer _Timer2;
+		private Timer _CountdownTimer;
 		internal virtual Timer GetCountdownTimer()
 		{
-			return _Timer2;
+			return _CountdownTimer;
 		}
 
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		internal virtual void SetCountdownTimer(Timer o)
+		internal virtual void SetCountdownTimer(Timer value)
 		{
-			EventHandler u = new EventHandler(Timer2_Tick);
-			Timer t = _Timer2;
+			EventHandler handler = new EventHandler(CountdownTimer_Tick);
+			Timer t = _CountdownTimer;
 			if (t != null)
 			{
-				t.Tick -= u;
+				t.Tick -= handler;
 			}
-			_Timer2 = o;
-			t = _Timer2;
+			_CountdownTimer = value;
+			t = _CountdownTimer;
 			if (t != null)
 			{
-				t.Tick += u;
+				t.Tick += handler;
 			}
 		}
 
-		private void SplashForm_Load(object o, EventArgs s)
+		private void SplashForm_Load(object sender, EventArgs e)
 		{
 		}
 
-		private void Timer1_Tick(object o, EventArgs s)
+		private void AnimationTimer_Tick(object sender, EventArgs e)
 		{
 		}
 
@@ -219,7 +218,7 @@ namespace App.Splash
 		/// second. Example: totalDuration 10, remainingSeconds 4 shows 4, becomes 3, and the bar is
 		/// set to 100 - 3/10*100 = 70.
 		/// </summary>
-		private void Timer2_Tick(object o, EventArgs s)
+		private void CountdownTimer_Tick(object sender, EventArgs e)
 		{
 			// Late-bound comparison because remainingSeconds is an object; once it reaches 1 or
 			// less, the form stays in the waiting state with a marquee bar.
@@ -246,7 +245,7 @@ namespace App.Splash
 			return new string[] { ResourceStrings.b6pe1925vV(234), ResourceStrings.b6pe1925vV(1252) };
 		}
 
-		public void SetInfoLines(string[] o)
+		public void SetInfoLines(string[] lines)
 		{
 		}
 	}
