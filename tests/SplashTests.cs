@@ -79,7 +79,7 @@ public class SplashTests
     [Fact]
     public void LocalizedResourcesAreShipped()
     {
-        foreach (Func<Bitmap> getter in new Func<Bitmap>[] { LocalizedResources.GetBitmapCached, LocalizedResources.GetBitmapValue, LocalizedResources.GetBitmapDeferred, LocalizedResources.GetBitmapViaManager, LocalizedResources.GetBitmapByKey, () => LocalizedResources.Image })
+        foreach (Func<Bitmap> getter in new Func<Bitmap>[] { LocalizedResources.GetBitmap11, LocalizedResources.GetBitmap2, LocalizedResources.GetBitmap22, LocalizedResources.GetBitmap3, LocalizedResources.GetBitmap4, () => LocalizedResources.Image })
         {
             Assert.IsType<Bitmap>(getter());
         }

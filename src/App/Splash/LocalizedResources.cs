@@ -34,7 +34,7 @@ namespace App.Splash {
             }
         }
 
-        internal static System.Drawing.Bitmap GetBitmapCached() {
+        internal static System.Drawing.Bitmap GetBitmap11() {
             // Passing resourceCulture lets Culture override the thread's CurrentUICulture; while
             // it is null the thread's UI culture decides which satellite resources are searched.
             object obj = ResourceManager.GetObject("11", resourceCulture);
@@ -43,19 +43,19 @@ namespace App.Splash {
             return ((System.Drawing.Bitmap)(obj));
         }
 
-        internal static System.Drawing.Bitmap GetBitmapValue() {
+        internal static System.Drawing.Bitmap GetBitmap2() {
             object obj = ResourceManager.GetObject("2", resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
-        internal static System.Drawing.Bitmap GetBitmapDeferred() {
+        internal static System.Drawing.Bitmap GetBitmap22() {
             object obj = ResourceManager.GetObject("22", resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
-        internal static System.Drawing.Bitmap GetBitmapViaManager() {
+        internal static System.Drawing.Bitmap GetBitmap3() {
             object obj = ResourceManager.GetObject("3", resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
-        internal static System.Drawing.Bitmap GetBitmapByKey() {
+        internal static System.Drawing.Bitmap GetBitmap4() {
             object obj = ResourceManager.GetObject("4", resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
