@@ -16,8 +16,7 @@ namespace FlyPushBooks.My {
 
         public static MySettings Default {
             get {
-                MySettings o = defaultInstance;
-                return o;
+                return defaultInstance;
             }
         }
     }
